@@ -7,6 +7,24 @@ internal sealed partial class LogEntry
     private DateTime from;
     private bool sent;
 
+    internal string Phone
+    {
+        get { return phone; }
+        private set { phone = value; }
+    }
+
+    internal string Message
+    {
+        get { return message; }
+        private set { message = value; }
+    }
+
+    internal DateTime From
+    {
+        get { return from; }
+        private set { from = value; }
+    }
+
     /// <summary>
     /// Each entry is stamped with the local time it was created, not a time supplied by the caller.
     /// </summary>

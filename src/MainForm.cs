@@ -142,6 +142,16 @@ internal sealed partial class MainForm
         base.Dispose( disposing );
     }
 
+    private void InitData1()
+    {
+        bindingSource1.DataSource = recordStore1;
+    }
+
+    private void InitData2()
+    {
+        spController = new PortMonitor();
+    }
+
     #region regexes
 
     private Regex phoneNumberMask;

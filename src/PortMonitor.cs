@@ -19,6 +19,11 @@ internal sealed partial class PortMonitor
     private SerialPort port;
     private DateTime lastEventTime = DateTime.MinValue;
 
+    public SerialPort Port
+    {
+        get { return port; }
+    }
+
     /// <summary>
     /// The constructor sets nothing, so every field keeps its default until other members assign
     /// it.
